@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Audience : MonoBehaviour {
+    public bool isdead;
+    public static Audience instance;
+    void Start () {
+        instance = this;
+    }
+}
