@@ -39,7 +39,7 @@ public class RaycastFire : MonoBehaviour {
                     Audience.instance.isdead = true;
                     // In FixedUpdate, deltaTime is the fixed step; with 0.02 s, 15 ticks on a
                     // bystander fail the level.
-                    audiencehitcount -= 1 * Time.deltaTime;
+                    audiencehitcount -= Time.deltaTime;
                     isAudienceHit = true;
                     if(audiencehitcount <= 0)
                     {
