@@ -16,7 +16,6 @@ public class RaycastFire : MonoBehaviour {
 	void FixedUpdate () {
         print("bbbbbbbbbbbbbbbbbbbbbbbbbb" + audiencehitcount);
         RaycastHit hit;
-        hit = new RaycastHit();
         Vector3 fwd = transform.TransformDirection(Vector3.forward) * 500;
         // Draws 500 units, but the cast reaches 1000, so targets beyond the green line still fire.
         Debug.DrawRay(transform.position, fwd, Color.green);
